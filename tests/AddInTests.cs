@@ -15,4 +15,10 @@ public class AddInTests
         Assert.True(typeof(IExternalApplication).IsAssignableFrom(dll.GetType((string)addIn.Element("FullClassName"))));
         Assert.NotNull(new ResourceManager("UIDemo.g", dll).GetStream("pic/" + Uri.EscapeDataString("13男性角色.png").ToLowerInvariant()));
     }
+
+    [Fact]
+    public void HelloRevitRunsAnExternalCommand()
+    {
+        Assert.True(typeof(IExternalCommand).IsAssignableFrom(Assembly.Load("UIDemo").GetType("UIDemo.Class1")));
+    }
 }
