@@ -28,8 +28,8 @@ namespace UIDemo
 
             // Must be the full class name of an IExternalCommand in the assembly at dllRoute, or
             // clicking fails.
-            string nameSpace = "UIDemo.Class1";
-            PushButtonData pushButtonData = new PushButtonData("InnerNameRevit", "helloRevit",dllRoute, nameSpace);
+            string className = "UIDemo.Class1";
+            PushButtonData pushButtonData = new PushButtonData("InnerNameRevit", "helloRevit",dllRoute, className);
 
             PushButton pushButton = ribbonPanel.AddItem(pushButtonData) as PushButton;
 
